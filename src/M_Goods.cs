@@ -1,0 +1,45 @@
+namespace M_Model
+{
+    public partial class M_Goods
+    {
+        public string goodsCode { get; set; }
+        public string goodsName { get; set; }
+        public string goodsPrice { get; set; }
+        public int goodsCount { get; set; }
+        public string merNo { get; set; }
+        public string merName { get; set; }
+        public string createTime { get; set; }
+        public string updateTime { get; set; }
+        public M_Goods() 
+        { 
+        }
+        protected M_Goods(string goodsCode, string goodsName, string goodsPrice, string merNo, string merName, string createTime, string updateTime)
+            : this(goodsCode, goodsName, goodsPrice, 1, merNo, merName, createTime, updateTime)
+        { 
+        }
+        /// <summary>
+        /// The chained constructor passes 1 as the count, so this copy's goodsCount is not passed
+        /// on.
+        /// </summary>
+        public M_Goods Copy() 
+        {
+            return new M_Goods(goodsCode, goodsName, goodsPrice, merNo, merName, createTime, updateTime);
+        }
+        /// <summary>
+        /// Only goodsCode is compared. A null argument throws NullReferenceException.
+        /// </summary>
+        public bool Equ(M_Goods goods) 
+        {
+            if (this.goodsCode == goods.goodsCode) 
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public override string ToString()
+        {
+            return string.Format("{0}:{1}", this.goodsCode, this.goodsName);
+        }
+    }
+}
