@@ -17,6 +17,17 @@ namespace M_Model
             : this(goodsCode, goodsName, goodsPrice, 1, merNo, merName, createTime, updateTime)
         { 
         }
+        public M_Goods(string goodsCode, string goodsName, string goodsPrice, int goodsCount, string merNo, string merName, string createTime, string updateTime)
+        {
+            this.goodsCode = goodsCode;
+            this.goodsName = goodsName;
+            this.goodsPrice = goodsPrice;
+            this.goodsCount = goodsCount;
+            this.merNo = merNo;
+            this.merName = merName;
+            this.createTime = createTime;
+            this.updateTime = updateTime;
+        }
         /// <summary>
         /// The chained constructor passes 1 as the count, so this copy's goodsCount is not passed
         /// on.
