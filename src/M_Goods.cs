@@ -1,5 +1,8 @@
+using System;
+
 namespace M_Model
 {
+    [Serializable]
     public partial class M_Goods
     {
         public string goodsCode { get; set; }
@@ -28,13 +31,9 @@ namespace M_Model
             this.createTime = createTime;
             this.updateTime = updateTime;
         }
-        /// <summary>
-        /// The chained constructor passes 1 as the count, so this copy's goodsCount is not passed
-        /// on.
-        /// </summary>
         public M_Goods Copy() 
         {
-            return new M_Goods(goodsCode, goodsName, goodsPrice, merNo, merName, createTime, updateTime);
+            return new M_Goods(goodsCode, goodsName, goodsPrice, goodsCount, merNo, merName, createTime, updateTime);
         }
         /// <summary>
         /// Only goodsCode is compared. A null argument throws NullReferenceException.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
@@ -33,6 +34,7 @@ namespace M_Model.Tests
             Assert.NotSame(goods, copy);
             Assert.Equal(new[] { "6901", "Tea", "3.50", "M01", "Shop", "2026-01-01", "2026-01-02" },
                 new[] { copy.goodsCode, copy.goodsName, copy.goodsPrice, copy.merNo, copy.merName, copy.createTime, copy.updateTime });
+            Assert.Equal(3, copy.goodsCount);
         }
 
         [Fact]
@@ -77,6 +79,16 @@ namespace M_Model.Tests
             ticket.PayTicketSetArray.Add(new M_PayTicketSetItem { Name = "收款码", Checked = false });
             var ocr = new M_OCRRecognize { X = 5, Height = 20 };
             var form = new M_FormInfo { FormHandle = new IntPtr(1234), IndexZ = 3 };
+            var pay = new M_PayInfo
+            {
+                Money = 12.50m,
+                PayName = "个人收钱码",
+                goodsDetail = new List<M_Goods>
+                {
+                    new M_Goods("6901", "Tea", "3.50", 3, "M01", "Shop", "", ""),
+                    new M_Goods("6902", "Cake", "1.50", 1, "M01", "Shop", "", "")
+                }
+            };
 
             var mapBack = StoreAndLoad(map);
             Assert.Equal(KeyModifiers.Alt | KeyModifiers.Ctrl, mapBack.yuan.KeyModifier);
@@ -97,6 +109,12 @@ namespace M_Model.Tests
             var formBack = StoreAndLoad(form);
             Assert.Equal(new IntPtr(1234), formBack.FormHandle);
             Assert.Equal(3, formBack.IndexZ);
+
+            var payBack = StoreAndLoad(pay);
+            Assert.Equal(12.50m, payBack.Money);
+            Assert.Equal(PayType.WeChat, payBack.PayType);
+            Assert.Equal(new[] { "6901:Tea", "6902:Cake" }, payBack.goodsDetail.ConvertAll(g => g.ToString()));
+            Assert.Equal(3, payBack.goodsDetail[0].goodsCount);
         }
     }
 }
